@@ -1,0 +1,20 @@
+using dcp.DDD.DomainModel.SuperTypes;
+using System;
+using System.Linq.Expressions;
+
+namespace DomainModel
+{
+    public class UsaOrderSpecification : SpecificationBase<Order>
+    {
+        public override Expression<Func<Order, bool>> SpecExpression
+        {
+            get
+            {             
+                var exp = Expression.Parameter(typeof(Order), "x");
+                var body = Expression.Equal(Expression.Property(exp, typeof(Order).GetMethod("get_ShipCountry")), Expression.Constant("USA", typeof(string)));
+                var res = Expression.Lambda<Func<Order, bool>>(body, new[] {exp});
+                return res;
+            }
+        }
+    }
+}
