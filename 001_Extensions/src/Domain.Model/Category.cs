@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class Category
+    {
+        public int CategoryID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class Customer
+    {
+        public string CustomerID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class CustomerDemographic
+    {
+        public string CustomerTypeID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class Employee
+    {
+        public int EmployeeID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class Product
+    {
+        public int ProductID { get; set; }
+    }
+}

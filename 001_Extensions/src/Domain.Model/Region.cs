@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class Region
+    {
+        public int RegionID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class Shipper
+    {
+        public int ShipperID { get; set; }
+    }
+}

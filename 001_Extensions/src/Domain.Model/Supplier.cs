@@ -1,0 +1,7 @@
+namespace DomainModel
+{
+    public class Supplier
+    {
+        public int SupplierID { get; set; }
+    }
+}
