@@ -7,19 +7,11 @@ namespace Tests
     public class UsaOrderSpecificationTests
     {
         [Fact]
-        public void SpecExpressionKeepsOnlyOrdersShippedToTheUsa()
+        public void KeepsOnlyUsaOrders()
         {
-            var orders = new[]
-            {
-                new Order { OrderID = 1, ShipCountry = "USA" },
-                new Order { OrderID = 2, ShipCountry = "Germany" },
-                new Order { OrderID = 3 },
-                new Order { OrderID = 4, ShipCountry = "USA" },
-            };
+            var orders = new[] { new Order { ShipCountry = "USA" }, new Order { ShipCountry = "Peru" }, new Order(), new Order { ShipCountry = "USA" } };
 
-            var usa = orders.AsQueryable().Where(new UsaOrderSpecification().SpecExpression);
-
-            Assert.Equal(new[] { 1, 4 }, usa.Select(o => o.OrderID));
+            Assert.Equal(new[] { orders[0], orders[3] }, orders.AsQueryable().Where(new UsaOrderSpecification().SpecExpression));
         }
     }
 }

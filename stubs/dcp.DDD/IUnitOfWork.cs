@@ -1,4 +1,4 @@
-// Stand-in for IUnitOfWork of the maker's dcp.DDD foundation library, which no registry serves.
+// Stand-in for the maker's dcp.DDD library, which no registry serves.
 namespace dcp.DDD.DomainModel.SuperTypes
 {
     public interface IUnitOfWork

@@ -1,4 +1,4 @@
-// Stand-in for SpecificationBase<T> of the maker's dcp.DDD foundation library, which no registry serves.
+// Stand-in for the maker's dcp.DDD library, which no registry serves.
 using System;
 using System.Linq.Expressions;
 
