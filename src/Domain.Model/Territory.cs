@@ -15,7 +15,7 @@ namespace DomainModel
 
 		public int RegionID { get; set; }
 
-		public virtual Region Region { set; get; }
+		public virtual Region Region { get; set; }
 
 		public virtual ICollection<Employee> Employees { get; set; }
 	}

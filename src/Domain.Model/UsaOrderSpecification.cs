@@ -11,9 +11,8 @@ namespace DomainModel
             get
             {             
                 var exp = Expression.Parameter(typeof(Order), "x");
-                var body = Expression.Equal(Expression.Property(exp, typeof(Order).GetMethod("get_ShipCountry")), Expression.Constant("USA", typeof(string)));
-                var res = Expression.Lambda<Func<Order, bool>>(body, new[] {exp});
-                return res;
+                var body = Expression.Equal(Expression.Property(exp, typeof(Order).GetMethod("get_ShipCountry")), Expression.Constant("USA"));
+                return Expression.Lambda<Func<Order, bool>>(body, new[] {exp});
             }
         }
     }
